@@ -110,6 +110,119 @@ namespace topsis3
 
 
 
+        #region اضافه کردن گزینه
+
+        /// <summary>
+        /// Adds an alternative (row) after the last one: its name box and a value cell under each
+        /// criterion, 25 px below the row before.
+        /// </summary>
+        private void new_satr()
+        {
+            if (!create_matris) { MessageBox.Show("لطفا ابتدا ماتریس مورد نظر را بسازید ", "خطا"); }
+            else if (topsis3.Properties.Settings.Default.tb != "gra110" && x + 1 > 4)
+            { MessageBox.Show("لطفا ابتدا برنامه را فعال نمایید. در اجرای آزمایشی حداکثر تعداد گزینه و معیار قابل استفاده 4 می باشد", "اعلان"); }
+            else
+            {
+                textBox1.Text = (x + 1).ToString();
+                x = int.Parse(textBox1.Text);
+                progressBar1.Visible = true;
+                Int32 A = x + 8;
+                TextBox name = next_box("tbsoton" + A, "tbsoton" + (A - 1), 0, 25, a);
+                name.BackColor = Color.Aqua;
+                name.Text = "گزینه" + x;
+                for (int i = 09; i <= y + 8; i++)
+                {
+                    TextBox cell = next_box("tb" + A + i, "tb" + (A - 1) + i, 0, 25, a);
+                    cell.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, FontStyle.Regular, GraphicsUnit.Point, (0));
+                    cell.RightToLeft = RightToLeft.No;
+                    progressBar1.Value = i * 100 / (y + 8);
+                }
+            }
+            progressBar1.Visible = false;
+            textBox4.Text = "لطفا بعد از تکمیل ماتریس روی دکمه محاسبه کلیک نمایید.";
+        }
+
+        #endregion
+
+        #region اضافه کردن معیار
+
+        /// <summary>
+        /// Adds a criterion (column) after the last one: its name, weight, target-value box and
+        /// checkbox, and a value cell for each alternative, 80 px right of the column before.
+        /// </summary>
+        private void new_soton()
+        {
+            if (!create_matris) { MessageBox.Show("لطفا ابتدا ماتریس مورد نظر را بسازید ", "خطا"); }
+            else if (topsis3.Properties.Settings.Default.tb != "gra110" && y + 1 > 4)
+            { MessageBox.Show("لطفا ابتدا برنامه را فعال نمایید. در اجرای آزمایشی حداکثر تعداد گزینه و معیار قابل استفاده 4 می باشد", "اعلان"); }
+            else
+            {
+                textBox2.Text = (y + 1).ToString();
+                y = int.Parse(textBox2.Text);
+                progressBar1.Visible = true;
+                Int32 A = y + 8;
+                TextBox name = next_box("tbsatr" + A, "tbsatr" + (A - 1), 80, 0, a);
+                name.BackColor = Color.Aqua;
+                name.Text = "معیار" + y;
+                TextBox weight = next_box("tbv" + A, "tbv" + (A - 1), 80, 0, a);
+                weight.BackColor = Color.Azure;
+                weight.RightToLeft = RightToLeft.No;
+                TextBox target = next_box("tbkhas" + A, "tbkhas" + (A - 1), 80, 0, 40);
+                target.BackColor = Color.Azure;
+                target.RightToLeft = RightToLeft.No;
+                target.GotFocus += new EventHandler(this.tbkhas_gofocus);
+                CheckBox chk = new CheckBox();
+                chk.Name = "chk" + y;
+                chk.Top = 60;
+                chk.Left = 26 + (80 * (y - 1));
+                chk.GotFocus += new EventHandler(this.chk1_gofocus);
+                panel1.Controls.Add(chk);
+                for (int i = 09; i <= x + 8; i++)
+                {
+                    TextBox cell = next_box("tb" + i + A, "tb" + i + (A - 1), 80, 0, a);
+                    cell.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, FontStyle.Regular, GraphicsUnit.Point, (0));
+                    cell.RightToLeft = RightToLeft.No;
+                    progressBar1.Value = i * 100 / (x + 8);
+                }
+            }
+            progressBar1.Visible = false;
+            textBox4.Text = "لطفا بعد از تکمیل ماتریس روی دکمه محاسبه کلیک نمایید.";
+        }
+
+        /// <summary>
+        /// Puts a new box on panel1, placed from the box named before by the given offset.
+        /// </summary>
+        private TextBox next_box(string name, string before, int dx, int dy, int width)
+        {
+            TextBox last = Controls.Find(before, true).FirstOrDefault() as TextBox;
+            TextBox box = new TextBox();
+            box.Size = new Size(width, 20);
+            box.Location = new Point(last.Location.X + dx, last.Location.Y + dy);
+            box.Name = name;
+            box.KeyDown += new KeyEventHandler(xKeyEvent);
+            panel1.Controls.Add(box);
+            return box;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Takes every box the build, add and compute code put on the panels off again, so a new
+        /// matrix can be built.
+        /// </summary>
+        private void reset_matris()
+        {
+            foreach (Control c in panel1.Controls.Cast<Control>().Concat(panel2.Controls.Cast<Control>()).ToList())
+            {
+                c.Dispose();
+            }
+            create_matris = false;
+            run_tester = false;
+            comboBox1.Enabled = false;
+            chart1.Series.Clear();
+            textBox4.Text = " برای شروع تعداد گزینه و تعداد معیار را وارد و روی دکمه ساخت ماتریس کلیک نمایید. ";
+        }
+
         /// <summary>
         /// Startup also runs the activation check. On either failure it sets the settings value tb,
         /// hides this form, shows Form2 modally and returns early, so button10 stays visible.

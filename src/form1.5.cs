@@ -394,6 +394,19 @@ namespace topsis3
         {
         }
 
+        private void button3_Click(object sender, EventArgs e)
+        {
+            if (BG.IsBusy)
+            {
+                BG.CancelAsync();
+            }
+        }
+
+        private void خروجToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
         private void BG_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
             progressBar1.Value = e.ProgressPercentage;
