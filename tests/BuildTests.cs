@@ -142,6 +142,21 @@ namespace topsis3.Tests
         }
 
         [Fact]
+        public void Exit_asks_and_closes_only_on_yes()
+        {
+            App.Run(app =>
+            {
+                app.Reply = DialogResult.No;
+                app.Click("خروجToolStripMenuItem");
+                Assert.True(app.Form.Visible);
+                app.Reply = DialogResult.Yes;
+                app.Click("خروجToolStripMenuItem");
+                Assert.Equal(new[] { "Form2", "آیا مطمئن هستید", "آیا مطمئن هستید" }, app.Dialogs);
+                Assert.True(app.Form.IsDisposed);
+            });
+        }
+
+        [Fact]
         public void Widen_and_narrow_resize_the_cells_within_50_and_80()
         {
             App.Run(app =>

@@ -96,6 +96,9 @@ namespace topsis3.Tests
                 Assert.Equal("گزینه3\t0.5\t0.1\t" + (0.2 / 3), lines[at[4] + 4]);
                 Assert.Equal("نتیجه\tامتیاز", lines[at[5] + 1]);
                 Assert.Equal("گزینه2\t" + app["tbnr10"], lines[at[5] + 3]);
+                Settings.Default.t_int_save = 5;
+                app.Click("ذخیرهدروردToolStripMenuItem");
+                Assert.Equal(Activate, app.Dialogs.Last());
             });
         }
 
