@@ -63,12 +63,7 @@ namespace topsis3.Tests
                 app.Get<TextBox>("textBox2").Text = "4";
                 app.Get<Button>("button1").PerformClick();
                 app.Click("button3");
-                var worker = app.Get<System.ComponentModel.BackgroundWorker>("BG");
-                while (worker.IsBusy)
-                {
-                    app.Pump();
-                }
-                app.Pump();
+                app.Wait();
                 Assert.Contains("عملیات لغو گردید", app.Dialogs);
                 Assert.False(app.Get<bool>("create_matris"));
                 Assert.Empty(app.Form.panel1.Controls);

@@ -120,11 +120,6 @@ namespace topsis3.Tests
             return (T)typeof(Form1).GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(Form);
         }
 
-        public void Set(string field, object value)
-        {
-            typeof(Form1).GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).SetValue(Form, value);
-        }
-
         public void Click(string name)
         {
             var item = Get<object>(name);
@@ -149,6 +144,12 @@ namespace topsis3.Tests
             Get<TextBox>("textBox1").Text = options.ToString();
             Get<TextBox>("textBox2").Text = criteria.ToString();
             Click("button1");
+            Wait();
+        }
+
+        // Pumps until the build worker is done and its completion handled.
+        public void Wait()
+        {
             var worker = Get<System.ComponentModel.BackgroundWorker>("BG");
             var until = DateTime.Now.AddSeconds(30);
             while (worker.IsBusy && DateTime.Now < until)
