@@ -125,6 +125,7 @@ namespace topsis3
             {
                 textBox1.Text = (x + 1).ToString();
                 x = int.Parse(textBox1.Text);
+                run_tester = false;
                 progressBar1.Visible = true;
                 Int32 A = x + 8;
                 TextBox name = next_box("tbsoton" + A, "tbsoton" + (A - 1), 0, 25, a);
@@ -159,6 +160,7 @@ namespace topsis3
             {
                 textBox2.Text = (y + 1).ToString();
                 y = int.Parse(textBox2.Text);
+                run_tester = false;
                 progressBar1.Visible = true;
                 Int32 A = y + 8;
                 TextBox name = next_box("tbsatr" + A, "tbsatr" + (A - 1), 80, 0, a);

@@ -102,6 +102,24 @@ namespace topsis3.Tests
         }
 
         [Fact]
+        public void An_option_added_after_compute_needs_a_new_compute_before_results_are_read()
+        {
+            App.Run(app =>
+            {
+                ComputeTests.Computed(app);
+                app.Click("button4");
+                app.Get<Button>("button12").PerformClick();
+                app.Get<Button>("button9").PerformClick();
+                topsis3.Properties.Settings.Default.t_int_save = 0;
+                ExportTests.Sheet(app);
+                Assert.DoesNotContain(app.Dialogs, d => d.StartsWith("پیغام خطا"));
+                app.Fill(new double[,] { { 1, 4, 3 }, { 2, 6, 5 }, { 3, 8, 9 }, { 2, 5, 4 } });
+                app.Click("button2");
+                Assert.All(new[] { "tbnr9", "tbnr10", "tbnr11", "tbnr12" }, n => Assert.NotNull(app.Find(n)));
+            });
+        }
+
+        [Fact]
         public void Adding_or_removing_is_refused_without_a_matrix_below_two_and_over_four_in_the_trial()
         {
             App.Run(app =>

@@ -11,7 +11,7 @@ namespace topsis3.Tests
         // by its checkbox and the third has the target value 5. Normalized that gives
         // (0, 1, .5), (.5, .5, 1) and (1, 0, 0), so the grey relational coefficients are
         // (1/3, 1, .5), (.5, .5, 1) and (1, 1/3, 1/3).
-        public static void Computed(App app, bool entropy = false)
+        internal static void Computed(App app, bool entropy = false)
         {
             app.Build(3, 3);
             app.Fill(new double[,] { { 1, 4, 3 }, { 2, 6, 5 }, { 3, 8, 9 } });

@@ -19,7 +19,7 @@ namespace topsis3.Tests
         }
 
         // Exports to Excel from a fresh folder and reads back the sheet, row by row.
-        private static string[][] Sheet(App app)
+        internal static string[][] Sheet(App app)
         {
             Environment.CurrentDirectory = Folder();
             app.Click("ذخیرهToolStripMenuItem");
@@ -144,6 +144,7 @@ namespace topsis3.Tests
                     {
                         app.Click(item);
                     }
+                    Assert.Equal("نسخه 1.0.0", app.Windows.OfType<AboutBox1>().Single().Controls["labelVersion"].Text);
                     Assert.Equal(new[] { "Form4", "Form3", "AboutBox1", "هر گونه خطایی را به ایمیل زیر اطلاع دهید \n ایمیل : support@vendor-site.example", "Form6", "Form2" }, app.Dialogs);
                     var until = DateTime.Now.AddSeconds(10);
                     while (!File.Exists(Path.Combine(bin, "ran")) && DateTime.Now < until)

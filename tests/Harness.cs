@@ -19,6 +19,8 @@ namespace topsis3.Tests
     {
         public Form1 Form;
         public readonly List<string> Dialogs = new List<string>();
+        // The program's own windows, once they are answered.
+        public readonly List<Form> Windows = new List<Form>();
         // The button a message box is answered with, and the file a file dialog is given.
         public DialogResult Reply = DialogResult.OK;
         public string FileName;
@@ -101,6 +103,7 @@ namespace topsis3.Tests
                 else
                 {
                     Dialogs.Add(dialog.GetType().Name);
+                    Windows.Add(dialog);
                     dialog.Close();
                 }
             }
