@@ -39,14 +39,18 @@ namespace topsis3
                     // One matrix cell is removed per pass, one for each column from 9 to y + 8.
                     TextBox text1 = Controls.Find("tb" + A + i, true).FirstOrDefault() as TextBox;
                     panel1.Controls.Remove(text1);
+                    text1?.Dispose();
                     // The row-level boxes are looked up on every pass. After the first pass they
                     // are gone, so Find returns null.
                     TextBox text2 = Controls.Find("tbsoton" + A, true).FirstOrDefault() as TextBox;
                     panel1.Controls.Remove(text2);
+                    text2?.Dispose();
                     TextBox text3 = Controls.Find("tbnr" + A, true).FirstOrDefault() as TextBox;
                     panel2.Controls.Remove(text3);
+                    text3?.Dispose();
                     TextBox text4 = Controls.Find("tbnnn" + A, true).FirstOrDefault() as TextBox;
                     panel2.Controls.Remove(text4);
+                    text4?.Dispose();
                     // Goes from 9*100/(y+8) up to 100 on the last column. For example, y = 3 runs
                     // from 81 to 100.
                     progressBar1.Value = i * 100 / (y + 8);
@@ -87,16 +91,21 @@ namespace topsis3
                     Int32 A = int.Parse(textBox2.Text) + 09;
                     TextBox text1 = Controls.Find("tb" + i + A, true).FirstOrDefault() as TextBox;
                     panel1.Controls.Remove(text1);
+                    text1?.Dispose();
                     TextBox text2 = Controls.Find("tbsatr" + A, true).FirstOrDefault() as TextBox;
                     panel1.Controls.Remove(text2);
+                    text2?.Dispose();
                     TextBox text3 = Controls.Find("tbv" + A, true).FirstOrDefault() as TextBox;
                     panel1.Controls.Remove(text3);
+                    text3?.Dispose();
                     // Checkboxes use a 1-based column number (A - 8) rather than the +9 offset.
                     // Index 9 maps to "chk1".
                     CheckBox check = Controls.Find("chk" + (A - 8), true).FirstOrDefault() as CheckBox;
                     panel1.Controls.Remove(check);
+                    check?.Dispose();
                     TextBox text4 = Controls.Find("tbkhas" + A, true).FirstOrDefault() as TextBox;
                     panel1.Controls.Remove(text4);
+                    text4?.Dispose();
                     // Goes up to 100 on the last row, x + 8.
                     progressBar1.Value = i * 100 / (x + 8);
 

@@ -29,16 +29,18 @@ namespace topsis3
 
             if (op.ShowDialog() == DialogResult.OK)
             {
+                Microsoft.Office.Interop.Excel.Application objExcel2 = null;
+                Microsoft.Office.Interop.Excel.Workbook objBook = null;
                 try
                 {
                     // The matrix is cleared before anything is read, so values from a previously
                     // loaded workbook never mix with the new one.
                     reset_matris();
-                    if (op.OpenFile() != null)
+                    System.IO.Stream file = op.OpenFile();
+                    if (file != null)
                     {
+                        file.Close();
                         object misValue2 = System.Reflection.Missing.Value;
-                        Microsoft.Office.Interop.Excel.Application objExcel2;
-                        Microsoft.Office.Interop.Excel.Workbook objBook;
                         objExcel2 = new Microsoft.Office.Interop.Excel.Application();
                         objBook = objExcel2.Workbooks.Open(op.FileName, misValue2, misValue2, misValue2, misValue2, misValue2, misValue2, misValue2, misValue2, misValue2, misValue2, misValue2, misValue2, misValue2, misValue2);
                         Microsoft.Office.Interop.Excel.Worksheet objSheets = (Microsoft.Office.Interop.Excel.Worksheet)objExcel2.ActiveSheet;
@@ -119,11 +121,23 @@ namespace topsis3
                 catch (Exception ex)
                 {
                     // Any failure while reading, including a bad template or a locked file, ends
-                    // here with three messages.
+                    // here with three messages, once the workbook is closed.
+                    if (objBook != null)
+                    {
+                        objBook.Close();
+                    }
                     MessageBox.Show("پیغام خطا: " + ex.Message);
                     MessageBox.Show("اگر فایل اکسل ذخیره شده باز است آن را ببندید و دوباره تلاش کنید");
                     MessageBox.Show("دقت داشته باشید قالب فایل اکسل برای باز شدن در نرم افزار حتما باید رعایت شود. برای مشاهده قالب اکسل، از داخل نرم افزار خروجی اکسل بگیرید");
                    
+                }
+                finally
+                {
+                    // Excel is quit whether the load succeeded or failed.
+                    if (objExcel2 != null)
+                    {
+                        objExcel2.Quit();
+                    }
                 }
             }
         }

@@ -24,6 +24,11 @@ namespace Microsoft.Office.Interop.Excel
         public Workbooks Workbooks { get; }
 
         public object ActiveSheet { get; internal set; }
+
+        // No process stands behind the stand-in, so quitting has nothing to stop.
+        public void Quit()
+        {
+        }
     }
 
     public class Workbooks

@@ -19,12 +19,21 @@ namespace Microsoft.Office.Interop.Word
 
     public class Application
     {
+        public Application()
+        {
+            Running++;
+        }
+
+        // How many applications are started and not yet quit, as Word processes would be.
+        public static int Running { get; private set; }
+
         public bool Visible { get; set; }
 
         public Documents Documents { get; } = new Documents();
 
         public void Quit(ref object saveChanges, ref object originalFormat, ref object routeDocument)
         {
+            Running--;
         }
     }
 

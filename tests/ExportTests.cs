@@ -78,6 +78,7 @@ namespace topsis3.Tests
             {
                 ComputeTests.Computed(app);
                 Settings.Default.t_int_save = 0;
+                var running = Microsoft.Office.Interop.Word.Application.Running;
                 app.FileName = Path.Combine(Folder(), "report.docx");
                 app.Click("ذخیرهدروردToolStripMenuItem");
                 Assert.Equal("فایل ورد در محل مورد نظر با موفقیت ذخیره گردید", app.Dialogs.Last());
@@ -96,6 +97,11 @@ namespace topsis3.Tests
                 Assert.Equal("گزینه3\t0.5\t0.1\t" + (0.2 / 3), lines[at[4] + 4]);
                 Assert.Equal("نتیجه\tامتیاز", lines[at[5] + 1]);
                 Assert.Equal("گزینه2\t" + app["tbnr10"], lines[at[5] + 3]);
+                Assert.Equal(running, Microsoft.Office.Interop.Word.Application.Running);
+                app.FileName = null;
+                app.Click("ذخیرهدروردToolStripMenuItem");
+                Assert.Equal("SaveFileDialog", app.Dialogs.Last());
+                Assert.Equal(running, Microsoft.Office.Interop.Word.Application.Running);
                 Settings.Default.t_int_save = 5;
                 app.Click("ذخیرهدروردToolStripMenuItem");
                 Assert.Equal(Activate, app.Dialogs.Last());
