@@ -27,41 +27,41 @@ namespace topsis3
                     for (int i = 9; i <= x + 8; i++)
                     {
                         TextBox cell = Controls.Find("tb" + i + j, true).FirstOrDefault() as TextBox;
-                        array9[k + i - 9] = double.Parse(cell.Text);
+                        decision[k + i - 9] = double.Parse(cell.Text);
                     }
-                    double min = array9.Skip(k).Take(x).Min();
-                    double max = array9.Skip(k).Take(x).Max();
+                    double min = decision.Skip(k).Take(x).Min();
+                    double max = decision.Skip(k).Take(x).Max();
                     TextBox khas = Controls.Find("tbkhas" + j, true).FirstOrDefault() as TextBox;
                     CheckBox chk = Controls.Find("chk" + (j - 8), true).FirstOrDefault() as CheckBox;
                     for (int i = 9; i <= x + 8; i++, k++)
                     {
-                        double v = array9[k];
+                        double v = decision[k];
                         // Normalized to 0..1, 1 being best: closest to the target value, the
                         // smallest, or the largest. A column of equal values is all 1.
                         if (max == min)
                         {
-                            array99[k] = 1;
+                            normalized[k] = 1;
                         }
                         else if (!string.IsNullOrWhiteSpace(khas.Text))
                         {
                             double target = double.Parse(khas.Text);
-                            array99[k] = 1 - Math.Abs(v - target) / Math.Max(max - target, target - min);
+                            normalized[k] = 1 - Math.Abs(v - target) / Math.Max(max - target, target - min);
                         }
                         else if (chk.Checked)
                         {
-                            array99[k] = (max - v) / (max - min);
+                            normalized[k] = (max - v) / (max - min);
                         }
                         else
                         {
-                            array99[k] = (v - min) / (max - min);
+                            normalized[k] = (v - min) / (max - min);
                         }
                         // Deviation from the reference series, which is 1 on every criterion.
-                        array98[k] = Math.Abs(1 - array99[k]);
+                        deviations[k] = Math.Abs(1 - normalized[k]);
                     }
                 }
-                double dmin = array98.Take(k).Min();
-                double dmax = array98.Take(k).Max();
-                Array.Clear(array5, 0, x);
+                double dmin = deviations.Take(k).Min();
+                double dmax = deviations.Take(k).Max();
+                Array.Clear(scores, 0, x);
                 k = 0;
                 for (int j = 9; j <= y + 8; j++)
                 {
@@ -69,9 +69,9 @@ namespace topsis3
                     for (int i = 9; i <= x + 8; i++, k++)
                     {
                         // Grey relational coefficient with a distinguishing coefficient of 0.5.
-                        array97[k] = (dmin + 0.5 * dmax) / (array98[k] + 0.5 * dmax);
-                        array96[k] = array97[k] * weight;
-                        array5[i - 9] += array96[k];
+                        coefficients[k] = (dmin + 0.5 * dmax) / (deviations[k] + 0.5 * dmax);
+                        grades[k] = coefficients[k] * weight;
+                        scores[i - 9] += grades[k];
                     }
                 }
                 for (int i = 9; i <= x + 8; i++)
@@ -81,7 +81,7 @@ namespace topsis3
                     name.Text = (Controls.Find("tbsoton" + i, true).FirstOrDefault() as TextBox).Text;
                     TextBox score = result_box("tbnr" + i, i, 30);
                     score.RightToLeft = RightToLeft.No;
-                    score.Text = array5[i - 9].ToString();
+                    score.Text = scores[i - 9].ToString();
                 }
                 run_tester = true;
                 comboBox1.Enabled = true;

@@ -666,7 +666,7 @@ namespace topsis3
                         for (int d = 9; d <= x + 8; d++)
                         {
                             Microsoft.Office.Interop.Word.Cell tcell2 = firstTable.Cell(d - 7, r - 7);
-                            tcell2.Range.Text = array99[w].ToString();
+                            tcell2.Range.Text = normalized[w].ToString();
                             tcell2.Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
                             w++;
                         }
@@ -715,7 +715,7 @@ namespace topsis3
                         for (int d = 9; d <= x + 8; d++)
                         {
                             Microsoft.Office.Interop.Word.Cell tcell2 = firstTable.Cell(d - 7, r - 7);
-                            tcell2.Range.Text = array98[w].ToString();
+                            tcell2.Range.Text = deviations[w].ToString();
                             tcell2.Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
                             w++;
                         }
@@ -765,7 +765,7 @@ namespace topsis3
                         for (int d = 9; d <= x + 8; d++)
                         {
                             Microsoft.Office.Interop.Word.Cell tcell2 = firstTable.Cell(d - 7, r - 7);
-                            tcell2.Range.Text = array97[w].ToString();
+                            tcell2.Range.Text = coefficients[w].ToString();
                             tcell2.Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
                             w++;
                         }
@@ -815,7 +815,7 @@ namespace topsis3
                         for (int d = 9; d <= x + 8; d++)
                         {
                             Microsoft.Office.Interop.Word.Cell tcell2 = firstTable.Cell(d - 7, r - 7);
-                            tcell2.Range.Text = array96[w].ToString();
+                            tcell2.Range.Text = grades[w].ToString();
                             tcell2.Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
                             w++;
                         }

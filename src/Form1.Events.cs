@@ -442,7 +442,7 @@ namespace topsis3
                     for (int ii = 9; ii <= x + 8; ii++)
                     {
                         var val1 = this.Controls.Find("tb" + ii + i, true).FirstOrDefault() as TextBox;
-                        val1.Text = array9[hami].ToString();
+                        val1.Text = decision[hami].ToString();
                         hami += 1;
                     }
                 }
@@ -456,7 +456,7 @@ namespace topsis3
                     for (int ii = 9; ii <= x + 8; ii++)
                     {
                         var val1 = this.Controls.Find("tb" + ii + i, true).FirstOrDefault() as TextBox;
-                        val1.Text = this.array99[hami].ToString();
+                        val1.Text = this.normalized[hami].ToString();
                         hami += 1;
                     }
                 }
@@ -470,7 +470,7 @@ namespace topsis3
                     for (int ii = 9; ii <= x + 8; ii++)
                     {
                         var val1 = this.Controls.Find("tb" + ii + i, true).FirstOrDefault() as TextBox;
-                        val1.Text = this.array98[hami].ToString();
+                        val1.Text = this.deviations[hami].ToString();
                         hami += 1;
                     }
                 }
@@ -484,7 +484,7 @@ namespace topsis3
                     for (int ii = 9; ii <= x + 8; ii++)
                     {
                         var val1 = this.Controls.Find("tb" + ii + i, true).FirstOrDefault() as TextBox;
-                        val1.Text = this.array97[hami].ToString();
+                        val1.Text = this.coefficients[hami].ToString();
                         hami += 1;
                     }
                 }
@@ -498,7 +498,7 @@ namespace topsis3
                     for (int ii = 9; ii <= x + 8; ii++)
                     {
                         var val1 = this.Controls.Find("tb" + ii + i, true).FirstOrDefault() as TextBox;
-                        val1.Text = array96[hami].ToString();
+                        val1.Text = grades[hami].ToString();
                         hami += 1;
                     }
                 }
@@ -672,12 +672,12 @@ namespace topsis3
             var temp2 = new System.Windows.Forms.DataVisualization.Charting.Series();
             temp2.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Column;
             temp2.IsVisibleInLegend = false;
-            // One column per option, labelled with the option name text, so array5 needs at least
-            // x scores in option order.
+            // One column per option, labelled with the option name text, so scores needs at least
+            // x values in option order.
             for (int i = 9; i <= x + 8; i++)
             {
                 string tag1 = (this.Controls.Find("tbsoton" + i, true).FirstOrDefault() as TextBox).Text;
-                temp2.Points.AddXY(tag1, array5[i - 9]);
+                temp2.Points.AddXY(tag1, scores[i - 9]);
             }
 
             this.chart1.Series.Add(temp2);

@@ -20,12 +20,12 @@ namespace topsis3
         public int x;
         private bool run_tester;
         public int a = 0x4a;
-        private double[] array5 = new double[0x2710];
-        private double[] array9 = new double[0xa42f4];
-        private double[] array96 = new double[0x2710];
-        private double[] array97 = new double[0x2710];
-        private double[] array98 = new double[0x106b2];
-        private double[] array99 = new double[0x106b2];
+        private double[] scores = new double[0x2710];
+        private double[] decision = new double[0xa42f4];
+        private double[] grades = new double[0x2710];
+        private double[] coefficients = new double[0x2710];
+        private double[] deviations = new double[0x106b2];
+        private double[] normalized = new double[0x106b2];
         private BackgroundWorker BG;
         private Button button1;
         private Button button10;
