@@ -19,13 +19,13 @@ namespace topsis3
         public int y;
         public int x;
         private bool run_tester;
-        public int a = 0x4a;
-        private double[] scores = new double[0x2710];
-        private double[] decision = new double[0xa42f4];
-        private double[] grades = new double[0x2710];
-        private double[] coefficients = new double[0x2710];
-        private double[] deviations = new double[0x106b2];
-        private double[] normalized = new double[0x106b2];
+        public int a = 74;
+        private double[] scores = new double[10000];
+        private double[] decision = new double[672500];
+        private double[] grades = new double[10000];
+        private double[] coefficients = new double[10000];
+        private double[] deviations = new double[67250];
+        private double[] normalized = new double[67250];
         private BackgroundWorker BG;
         private Button button1;
         private Button button10;
@@ -126,11 +126,11 @@ namespace topsis3
         {
             // Both counts are parsed before any other check, so the later int.Parse calls on the
             // same boxes see text that has already parsed as an integer.
-            bool flag = int.TryParse(this.textBox1.Text, out this.x);
-            bool flag2 = int.TryParse(this.textBox2.Text, out this.y);
+            bool optionsOk = int.TryParse(this.textBox1.Text, out this.x);
+            bool criteriaOk = int.TryParse(this.textBox2.Text, out this.y);
             // Non-short-circuit OR, so both TryParse calls have already run and x and y are both
             // assigned.
-            if (!flag | !flag2)
+            if (!optionsOk | !criteriaOk)
             {
                 MessageBox.Show("لطفا فیلدهای تعداد سطر و تعداد ستون را با عدد صحیح پر نمایید", "خطا");
             }
@@ -174,68 +174,68 @@ namespace topsis3
                 // The seed cells all use index 9. Every later cell finds its neighbour by name
                 // with Controls.Find, so these must be added first and their names must not
                 // change.
-                TextBox textBox = new TextBox();
-                textBox.Size = new Size(this.a, 20);
-                textBox.Location = new Point(5, 0x7d);
-                textBox.BackColor = System.Drawing.Color.Aqua;
+                TextBox optionName = new TextBox();
+                optionName.Size = new Size(this.a, 20);
+                optionName.Location = new Point(5, 125);
+                optionName.BackColor = System.Drawing.Color.Aqua;
                 // Alternative-name header cell at the top of the first column, level with the
                 // first value row at y 125.
-                textBox.Name = "tbsoton" + "9";
-                textBox.KeyDown += new KeyEventHandler(this.xKeyEvent);
-                textBox.Text = "گزینه" + "1";
-                this.panel1.Controls.Add(textBox);
-                TextBox textBox2 = new TextBox();
-                textBox2.Size = new Size(this.a, 20);
-                textBox2.Location = new Point(0x55, 100);
-                textBox2.BackColor = System.Drawing.Color.Aqua;
+                optionName.Name = "tbsoton" + "9";
+                optionName.KeyDown += new KeyEventHandler(this.xKeyEvent);
+                optionName.Text = "گزینه" + "1";
+                this.panel1.Controls.Add(optionName);
+                TextBox criterionName = new TextBox();
+                criterionName.Size = new Size(this.a, 20);
+                criterionName.Location = new Point(85, 100);
+                criterionName.BackColor = System.Drawing.Color.Aqua;
                 // Criterion-name header cell at x 85, above the first value column.
-                textBox2.Name = "tbsatr" + "9";
-                textBox2.KeyDown += new KeyEventHandler(this.xKeyEvent);
-                textBox2.Text = "معیار" + "1";
-                this.panel1.Controls.Add(textBox2);
-                TextBox textBox3 = new TextBox();
-                textBox3.Size = new Size(this.a, 20);
+                criterionName.Name = "tbsatr" + "9";
+                criterionName.KeyDown += new KeyEventHandler(this.xKeyEvent);
+                criterionName.Text = "معیار" + "1";
+                this.panel1.Controls.Add(criterionName);
+                TextBox weight = new TextBox();
+                weight.Size = new Size(this.a, 20);
                 // Weight cell for the first criterion.
-                textBox3.Location = new Point(0x55, 7);
-                textBox3.BackColor = System.Drawing.Color.Azure;
-                textBox3.RightToLeft = RightToLeft.No;
-                textBox3.Name = "tbv" + "9";
-                textBox3.KeyDown += new KeyEventHandler(this.xKeyEvent);
-                this.panel1.Controls.Add(textBox3);
-                TextBox textBox4 = new TextBox();
-                textBox4.Size = new Size(40, 20);
+                weight.Location = new Point(85, 7);
+                weight.BackColor = System.Drawing.Color.Azure;
+                weight.RightToLeft = RightToLeft.No;
+                weight.Name = "tbv" + "9";
+                weight.KeyDown += new KeyEventHandler(this.xKeyEvent);
+                this.panel1.Controls.Add(weight);
+                TextBox direction = new TextBox();
+                direction.Size = new Size(40, 20);
                 // Direction cell for the first criterion, narrower at 40 px. Focusing it triggers
                 // tbkhas_gofocus.
-                textBox4.Location = new Point(0x66, 0x27);
-                textBox4.BackColor = System.Drawing.Color.Azure;
-                textBox4.RightToLeft = RightToLeft.No;
-                textBox4.Name = "tbkhas" + "9";
-                textBox4.GotFocus += new EventHandler(this.tbkhas_gofocus);
-                textBox4.KeyDown += new KeyEventHandler(this.xKeyEvent);
-                this.panel1.Controls.Add(textBox4);
-                TextBox textBox5 = new TextBox();
-                textBox5.Size = new Size(this.a, 20);
-                textBox5.Font = new Font("Microsoft Sans Serif", 8f, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, 0);
-                textBox5.Location = new Point(0x55, 0x7d);
+                direction.Location = new Point(102, 39);
+                direction.BackColor = System.Drawing.Color.Azure;
+                direction.RightToLeft = RightToLeft.No;
+                direction.Name = "tbkhas" + "9";
+                direction.GotFocus += new EventHandler(this.tbkhas_gofocus);
+                direction.KeyDown += new KeyEventHandler(this.xKeyEvent);
+                this.panel1.Controls.Add(direction);
+                TextBox firstCell = new TextBox();
+                firstCell.Size = new Size(this.a, 20);
+                firstCell.Font = new Font("Microsoft Sans Serif", 8f, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, 0);
+                firstCell.Location = new Point(85, 125);
                 // Value cells are named "tb" + row + column, with rows 9 to x+8 and columns 9 to
                 // y+8. This seeds row 9, column 9.
-                textBox5.Name = "tb" + 9 + 9;
-                textBox5.KeyDown += new KeyEventHandler(this.xKeyEvent);
-                textBox5.RightToLeft = RightToLeft.No;
-                this.panel1.Controls.Add(textBox5);
-                // Fills the rest of the first value column. Each cell sits 25 px (0x19) below the
+                firstCell.Name = "tb" + 9 + 9;
+                firstCell.KeyDown += new KeyEventHandler(this.xKeyEvent);
+                firstCell.RightToLeft = RightToLeft.No;
+                this.panel1.Controls.Add(firstCell);
+                // Fills the rest of the first value column. Each cell sits 25 px below the
                 // one named for the previous row. For x = 4 this adds rows 10 to 12.
                 for (int i = 10; i <= (int.Parse(this.textBox1.Text) + 8); i++)
                 {
-                    TextBox textBox6 = new TextBox();
-                    TextBox textBox7 = this.Controls.Find("tb" + (i - 1) + 9, true).FirstOrDefault<Control>() as TextBox;
-                    textBox6.Size = new Size(this.a, 20);
-                    textBox6.Font = new Font("Microsoft Sans Serif", 8f, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, 0);
-                    textBox6.Location = new Point(textBox7.Location.X, textBox7.Location.Y + 0x19);
-                    textBox6.Name = "tb" + i + 9;
-                    textBox6.KeyDown += new KeyEventHandler(this.xKeyEvent);
-                    textBox6.RightToLeft = RightToLeft.No;
-                    this.panel1.Controls.Add(textBox6);
+                    TextBox cell = new TextBox();
+                    TextBox above = this.Controls.Find("tb" + (i - 1) + 9, true).FirstOrDefault<Control>() as TextBox;
+                    cell.Size = new Size(this.a, 20);
+                    cell.Font = new Font("Microsoft Sans Serif", 8f, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, 0);
+                    cell.Location = new Point(above.Location.X, above.Location.Y + 25);
+                    cell.Name = "tb" + i + 9;
+                    cell.KeyDown += new KeyEventHandler(this.xKeyEvent);
+                    cell.RightToLeft = RightToLeft.No;
+                    this.panel1.Controls.Add(cell);
                 }
                 // The worker builds the remaining cells when the user enters the counts. When the
                 // grid is being rebuilt for an opened file, the same cells are built here on the
@@ -252,9 +252,9 @@ namespace topsis3
                     for (int j = 10; j <= (int.Parse(this.textBox1.Text) + 8); j++)
                     {
                         TextBox control = new TextBox();
-                        TextBox box5 = this.Controls.Find("tbsoton" + (j - 1), true).FirstOrDefault<Control>() as TextBox;
+                        TextBox above = this.Controls.Find("tbsoton" + (j - 1), true).FirstOrDefault<Control>() as TextBox;
                         control.Size = new Size(this.a, 20);
-                        control.Location = new Point(box5.Location.X, box5.Location.Y + 0x19);
+                        control.Location = new Point(above.Location.X, above.Location.Y + 25);
                         control.BackColor = System.Drawing.Color.Aqua;
                         control.Name = "tbsoton" + j;
                         control.KeyDown += new KeyEventHandler(this.xKeyEvent);
@@ -268,9 +268,9 @@ namespace topsis3
                     for (int k = 10; k <= (int.Parse(this.textBox2.Text) + 8); k++)
                     {
                         TextBox control = new TextBox();
-                        TextBox box2 = this.Controls.Find("tbsatr" + (k - 1), true).FirstOrDefault<Control>() as TextBox;
+                        TextBox before = this.Controls.Find("tbsatr" + (k - 1), true).FirstOrDefault<Control>() as TextBox;
                         control.Size = new Size(this.a, 20);
-                        control.Location = new Point(box2.Location.X + 80, box2.Location.Y);
+                        control.Location = new Point(before.Location.X + 80, before.Location.Y);
                         control.BackColor = System.Drawing.Color.Aqua;
                         control.Name = "tbsatr" + k;
                         control.KeyDown += new KeyEventHandler(this.xKeyEvent);
@@ -279,9 +279,9 @@ namespace topsis3
                     for (int m = 10; m <= (int.Parse(this.textBox2.Text) + 8); m++)
                     {
                         TextBox control = new TextBox();
-                        TextBox box3 = this.Controls.Find("tbv" + (m - 1), true).FirstOrDefault<Control>() as TextBox;
+                        TextBox before = this.Controls.Find("tbv" + (m - 1), true).FirstOrDefault<Control>() as TextBox;
                         control.Size = new Size(this.a, 20);
-                        control.Location = new Point(box3.Location.X + 80, box3.Location.Y);
+                        control.Location = new Point(before.Location.X + 80, before.Location.Y);
                         control.BackColor = System.Drawing.Color.Azure;
                         control.RightToLeft = RightToLeft.No;
                         control.Name = "tbv" + m;
@@ -291,9 +291,9 @@ namespace topsis3
                     for (int n = 10; n <= (int.Parse(this.textBox2.Text) + 8); n++)
                     {
                         TextBox control = new TextBox();
-                        TextBox box4 = this.Controls.Find("tbkhas" + (n - 1), true).FirstOrDefault<Control>() as TextBox;
+                        TextBox before = this.Controls.Find("tbkhas" + (n - 1), true).FirstOrDefault<Control>() as TextBox;
                         control.Size = new Size(40, 20);
-                        control.Location = new Point(box4.Location.X + 80, box4.Location.Y);
+                        control.Location = new Point(before.Location.X + 80, before.Location.Y);
                         control.BackColor = System.Drawing.Color.Azure;
                         control.RightToLeft = RightToLeft.No;
                         control.Name = "tbkhas" + n;
@@ -302,33 +302,33 @@ namespace topsis3
                         this.panel1.Controls.Add(control);
                     }
                     // Columns go outer and rows inner, so each new cell can find its left
-                    // neighbour in column num6-1, which the previous outer pass has built.
-                    for (int num6 = 10; num6 <= (int.Parse(this.textBox2.Text) + 8); num6++)
+                    // neighbour in the column before, which the previous outer pass has built.
+                    for (int column = 10; column <= (int.Parse(this.textBox2.Text) + 8); column++)
                     {
-                        for (int num7 = 9; num7 <= (int.Parse(this.textBox1.Text) + 8); num7++)
+                        for (int row = 9; row <= (int.Parse(this.textBox1.Text) + 8); row++)
                         {
                             TextBox control = new TextBox();
-                            TextBox box = this.Controls.Find("tb" + num7 + (num6 - 1), true).FirstOrDefault<Control>() as TextBox;
+                            TextBox before = this.Controls.Find("tb" + row + (column - 1), true).FirstOrDefault<Control>() as TextBox;
                             control.Size = new Size(this.a, 20);
                             control.Font = new Font("Microsoft Sans Serif", 8f, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, 0);
-                            control.Location = new Point(box.Location.X + 80, box.Location.Y);
-                            control.Name = "tb" + num7 + num6;
+                            control.Location = new Point(before.Location.X + 80, before.Location.Y);
+                            control.Name = "tb" + row + column;
                             control.KeyDown += new KeyEventHandler(this.xKeyEvent);
                             control.RightToLeft = RightToLeft.No;
                             this.panel1.Controls.Add(control);
                             // The value depends only on the column. The last column, y+8, always
                             // gives 100. For y = 4, columns 10 to 12 give 83, 91, 100.
-                            this.progressBar1.Value = (num6 * 100) / (this.y + 8);
+                            this.progressBar1.Value = (column * 100) / (this.y + 8);
                         }
                     }
                     // One checkbox per criterion, numbered from 1 and placed at 26 + 80·index, so
                     // each lines up over its criterion column. Focusing one triggers chk1_gofocus.
-                    for (int num8 = 0; num8 < int.Parse(this.textBox2.Text); num8++)
+                    for (int i = 0; i < int.Parse(this.textBox2.Text); i++)
                     {
                         CheckBox control = new CheckBox();
-                        control.Name = "chk" + (num8 + 1);
+                        control.Name = "chk" + (i + 1);
                         control.Top = 60;
-                        control.Left = 0x1a + (num8 * 80);
+                        control.Left = 26 + (i * 80);
                         control.GotFocus += new EventHandler(this.chk1_gofocus);
                         this.panel1.Controls.Add(control);
                     }
