@@ -23,17 +23,14 @@ namespace topsis3
             series1.ChartType = SeriesChartType.Column;
             series1.IsVisibleInLegend = false;
 
-            string fx, fx1;
             // With y rows this reads indices 9 to y+8, e.g. y = 3 reads tbsatr9 to tbsatr11 and
             // tbv9 to tbv11; each control must exist.
             for (int i = 9; i <= y + 8; i++)
             {
                 TextBox ValueBox = Controls.Find("tbsatr" + i, true).FirstOrDefault() as TextBox;
                 TextBox ValueBox1 = Controls.Find("tbv" + i, true).FirstOrDefault() as TextBox;
-                fx = ValueBox.Text;
-                fx1 = ValueBox1.Text;
                 // Criterion name labels the column; its weight sets the height.
-                series1.Points.AddXY(fx, fx1);
+                series1.Points.AddXY(ValueBox.Text, ValueBox1.Text);
             }
             chart1.Series.Add(series1);
         }

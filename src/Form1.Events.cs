@@ -97,13 +97,11 @@ namespace topsis3
                 // of 8 keeps these names clear of the fixed controls.
                 for (int i = 9; i <= y + 8; i++)
                 {
-                    var kas = this.Controls.Find("chk" + (i - 8), true).FirstOrDefault();
                     TextBox val1 = this.Controls.Find("tbv" + i, true).FirstOrDefault() as TextBox;
                     TextBox val2 = this.Controls.Find("tbsatr" + i, true).FirstOrDefault() as TextBox;
-                    TextBox val12 = val2;
-                    Size systemSize3 = new System.Drawing.Size(a, 20);
-                    val12.Size = systemSize3;
-                    val1.Size = systemSize3;
+                    Size size = new System.Drawing.Size(a, 20);
+                    val2.Size = size;
+                    val1.Size = size;
                     for (int ii = 9; ii <= x + 8; ii++)
                     {
                         this.Controls.Find("tb" + ii + i, true).FirstOrDefault().Size = new System.Drawing.Size(a, 20);
@@ -118,10 +116,9 @@ namespace topsis3
                     {
                         TextBox valhar1 = this.Controls.Find("tbnnn" + i, true).FirstOrDefault() as TextBox;
                         TextBox valhar2 = this.Controls.Find("tbnr" + i, true).FirstOrDefault() as TextBox;
-                        TextBox valhar = valhar2;
-                        Size systemSize4 = new System.Drawing.Size(a, 20);
-                        valhar.Size = systemSize4;
-                        valhar1.Size = systemSize4;
+                        Size size = new System.Drawing.Size(a, 20);
+                        valhar2.Size = size;
+                        valhar1.Size = size;
                     }
 
                     this.Controls.Find("tbsoton" + i, true).FirstOrDefault().Size = new System.Drawing.Size(a, 20);
@@ -144,13 +141,11 @@ namespace topsis3
                 a = a - 1;
                 for (int i = 9; i <= y + 8; i++)
                 {
-                    var kas = this.Controls.Find("chk" + (i - 8), true).FirstOrDefault();
                     TextBox val1 = this.Controls.Find("tbv" + i, true).FirstOrDefault() as TextBox;
                     TextBox val2 = this.Controls.Find("tbsatr" + i, true).FirstOrDefault() as TextBox;
-                    TextBox val12 = val2;
-                    Size systemSize5 = new System.Drawing.Size(a, 20);
-                    val12.Size = systemSize5;
-                    val1.Size = systemSize5;
+                    Size size = new System.Drawing.Size(a, 20);
+                    val2.Size = size;
+                    val1.Size = size;
                     for (int ii = 9; ii <= x + 8; ii++)
                     {
                         this.Controls.Find("tb" + ii + i, true).FirstOrDefault().Size = new System.Drawing.Size(a, 20);
@@ -165,10 +160,9 @@ namespace topsis3
                     {
                         TextBox valhar1 = this.Controls.Find("tbnnn" + i, true).FirstOrDefault() as TextBox;
                         TextBox valhar2 = this.Controls.Find("tbnr" + i, true).FirstOrDefault() as TextBox;
-                        TextBox valhar = valhar2;
-                        Size systemSize6 = new System.Drawing.Size(a, 20);
-                        valhar.Size = systemSize6;
-                        valhar1.Size = systemSize6;
+                        Size size = new System.Drawing.Size(a, 20);
+                        valhar2.Size = size;
+                        valhar1.Size = size;
                     }
 
                     this.Controls.Find("tbsoton" + i, true).FirstOrDefault().Size = new System.Drawing.Size(a, 20);
@@ -348,21 +342,19 @@ namespace topsis3
         private void tbkhas_gofocus(object sender, EventArgs e)
         {
             lastActiveTextBox = (TextBox)sender;
-            int haha2 = 0;
-            int hehe = 0;
-            hehe = y;
-            for (int i = 9; i <= hehe + 8; i++)
+            int index = 0;
+            for (int i = 9; i <= y + 8; i++)
             {
                 var val1 = this.Controls.Find("tbkhas" + i, true).FirstOrDefault() as TextBox;
                 if (lastActiveTextBox.Name == val1.Name)
                 {
-                    haha2 = i;
+                    index = i;
                     break;
                 }
             }
-            // When the sender is not found, haha2 stays 0 and the lookup becomes "chk-8", which
+            // When the sender is not found, index stays 0 and the lookup becomes "chk-8", which
             // returns null.
-            var val2 = this.Controls.Find("chk" + (haha2 - 8), true).FirstOrDefault() as CheckBox;
+            var val2 = this.Controls.Find("chk" + (index - 8), true).FirstOrDefault() as CheckBox;
             val2.Checked = false;
         }
 
@@ -373,20 +365,17 @@ namespace topsis3
         private void chk1_gofocus(object sender, EventArgs e)
         {
             lastActiveCH1 = (CheckBox)sender;
-            int haha2 = 0;
-            int hehe = 0;
-            hehe = y;
-            for (int i = 9; i <= hehe + 8; i++)
+            int index = 0;
+            for (int i = 9; i <= y + 8; i++)
             {
                 var val1 = this.Controls.Find("chk" + (i - 8), true).FirstOrDefault() as CheckBox;
                 if (lastActiveCH1.Name == val1.Name)
                 {
-                    haha2 = i;
+                    index = i;
                     break;
                 }
             }
-            var val2 = this.Controls.Find("tbkhas" + haha2, true).FirstOrDefault() as TextBox;
-            var val3 = this.Controls.Find("chk" + (haha2 - 8), true).FirstOrDefault();
+            var val2 = this.Controls.Find("tbkhas" + index, true).FirstOrDefault() as TextBox;
             val2.Text = "";
         }
 

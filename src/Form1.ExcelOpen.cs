@@ -44,7 +44,6 @@ namespace topsis3
                         objExcel2 = new Microsoft.Office.Interop.Excel.Application();
                         objBook = objExcel2.Workbooks.Open(op.FileName, misValue2, misValue2, misValue2, misValue2, misValue2, misValue2, misValue2, misValue2, misValue2, misValue2, misValue2, misValue2, misValue2, misValue2);
                         Microsoft.Office.Interop.Excel.Worksheet objSheets = (Microsoft.Office.Interop.Excel.Worksheet)objExcel2.ActiveSheet;
-                        Microsoft.Office.Interop.Excel.Range c00 = ((Microsoft.Office.Interop.Excel.Range)objSheets.Cells[1, 1]);
 
 
                         // Cell (2,1) holds the row count and (2,2) the column count. A missing
