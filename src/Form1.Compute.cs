@@ -20,7 +20,7 @@ namespace topsis3
             try
             {
                 // With entropy weighting this writes the weights into the tbv boxes first.
-                checkboxok();
+                entropy_weights();
                 int k = 0;
                 for (int j = 9; j <= y + 8; j++)
                 {

@@ -498,7 +498,7 @@ namespace topsis3
         {
         }
 
-        public void checkboxok()
+        public void entropy_weights()
         {
             // Snapshot of the grid, read option by option within each criterion, so the entropy
             // pass can overwrite the cells with proportions and the typed values can be put back

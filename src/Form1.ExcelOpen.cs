@@ -71,7 +71,7 @@ namespace topsis3
                         // These steps run only after textBox1 and textBox2 are filled. The loops
                         // below use x and y, so the counts must already be in the text boxes.
                         open_file = true;
-                        c_m();
+                        build_matris();
 
 
                         // Controls are numbered from 9, and their sheet column is i-7. With y = 3,

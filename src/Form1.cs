@@ -114,7 +114,7 @@ namespace topsis3
 
         private void button1_Click(object sender, EventArgs e)
         {
-            this.c_m();
+            this.build_matris();
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace topsis3
         /// value cell for each alternative and criterion. A bad count shows a message and builds
         /// nothing.
         /// </summary>
-        public void c_m()
+        public void build_matris()
         {
             // Both counts are parsed before any other check, so the later int.Parse calls on the
             // same boxes see text that has already parsed as an integer.

@@ -200,7 +200,7 @@ namespace topsis3.Tests
                 app.Build(3, 3);
                 app.Fill(new double[,] { { 1, 4, 3 }, { 2, 6, 5 }, { 3, 8, 9 } });
                 app.Get<RadioButton>("radioButton1").Checked = true;
-                app.Form.checkboxok();
+                app.Form.entropy_weights();
                 Assert.Equal(new[] { 0.3949, 0.170966, 0.434134 }, new[] { "tbv9", "tbv10", "tbv11" }.Select(n => double.Parse(app[n])));
                 Assert.Equal("8", app["tb1110"]);
                 Assert.Equal("1", app["tb99"]);
