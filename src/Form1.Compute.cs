@@ -115,7 +115,7 @@ namespace topsis3
                 box.Location = new Point(85 + 80 * (i - 9), top);
                 panel2.Controls.Add(box);
             }
-            box.Size = new Size(a, 20);
+            box.Size = new Size(box_width, 20);
             return box;
         }
     }

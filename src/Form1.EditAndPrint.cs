@@ -137,12 +137,12 @@ namespace topsis3
                 run_tester = false;
                 progressBar1.Visible = true;
                 Int32 A = x + 8;
-                TextBox name = next_box("tbsoton" + A, "tbsoton" + (A - 1), 0, 25, a);
+                TextBox name = next_box("tbsoton" + A, "tbsoton" + (A - 1), 0, 25, box_width);
                 name.BackColor = Color.Aqua;
                 name.Text = "گزینه" + x;
                 for (int i = 09; i <= y + 8; i++)
                 {
-                    TextBox cell = next_box("tb" + A + i, "tb" + (A - 1) + i, 0, 25, a);
+                    TextBox cell = next_box("tb" + A + i, "tb" + (A - 1) + i, 0, 25, box_width);
                     cell.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, FontStyle.Regular, GraphicsUnit.Point, (0));
                     cell.RightToLeft = RightToLeft.No;
                     progressBar1.Value = i * 100 / (y + 8);
@@ -172,10 +172,10 @@ namespace topsis3
                 run_tester = false;
                 progressBar1.Visible = true;
                 Int32 A = y + 8;
-                TextBox name = next_box("tbsatr" + A, "tbsatr" + (A - 1), 80, 0, a);
+                TextBox name = next_box("tbsatr" + A, "tbsatr" + (A - 1), 80, 0, box_width);
                 name.BackColor = Color.Aqua;
                 name.Text = "معیار" + y;
-                TextBox weight = next_box("tbv" + A, "tbv" + (A - 1), 80, 0, a);
+                TextBox weight = next_box("tbv" + A, "tbv" + (A - 1), 80, 0, box_width);
                 weight.BackColor = Color.Azure;
                 weight.RightToLeft = RightToLeft.No;
                 TextBox target = next_box("tbkhas" + A, "tbkhas" + (A - 1), 80, 0, 40);
@@ -190,7 +190,7 @@ namespace topsis3
                 panel1.Controls.Add(chk);
                 for (int i = 09; i <= x + 8; i++)
                 {
-                    TextBox cell = next_box("tb" + i + A, "tb" + i + (A - 1), 80, 0, a);
+                    TextBox cell = next_box("tb" + i + A, "tb" + i + (A - 1), 80, 0, box_width);
                     cell.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, FontStyle.Regular, GraphicsUnit.Point, (0));
                     cell.RightToLeft = RightToLeft.No;
                     progressBar1.Value = i * 100 / (x + 8);

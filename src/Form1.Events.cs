@@ -90,21 +90,21 @@ namespace topsis3
         private void button8_Click_1(object sender, EventArgs e)
         {
             progressBar1.Visible = true;
-            if (a < 80)
+            if (box_width < 80)
             {
-                a = a + 1;
+                box_width = box_width + 1;
                 // Criterion boxes use indices 9 to y + 8 and option boxes 9 to x + 8; the offset
                 // of 8 keeps these names clear of the fixed controls.
                 for (int i = 9; i <= y + 8; i++)
                 {
                     TextBox val1 = this.Controls.Find("tbv" + i, true).FirstOrDefault() as TextBox;
                     TextBox val2 = this.Controls.Find("tbsatr" + i, true).FirstOrDefault() as TextBox;
-                    Size size = new System.Drawing.Size(a, 20);
+                    Size size = new System.Drawing.Size(box_width, 20);
                     val2.Size = size;
                     val1.Size = size;
                     for (int ii = 9; ii <= x + 8; ii++)
                     {
-                        this.Controls.Find("tb" + ii + i, true).FirstOrDefault().Size = new System.Drawing.Size(a, 20);
+                        this.Controls.Find("tb" + ii + i, true).FirstOrDefault().Size = new System.Drawing.Size(box_width, 20);
                     }
 
                     progressBar1.Value = ((i - 8) * 100) / (y + 8);
@@ -116,12 +116,12 @@ namespace topsis3
                     {
                         TextBox valhar1 = this.Controls.Find("tbnnn" + i, true).FirstOrDefault() as TextBox;
                         TextBox valhar2 = this.Controls.Find("tbnr" + i, true).FirstOrDefault() as TextBox;
-                        Size size = new System.Drawing.Size(a, 20);
+                        Size size = new System.Drawing.Size(box_width, 20);
                         valhar2.Size = size;
                         valhar1.Size = size;
                     }
 
-                    this.Controls.Find("tbsoton" + i, true).FirstOrDefault().Size = new System.Drawing.Size(a, 20);
+                    this.Controls.Find("tbsoton" + i, true).FirstOrDefault().Size = new System.Drawing.Size(box_width, 20);
                     progressBar1.Value = ((i - 8) * 100) / (x + 8);
                 }
             }
@@ -136,19 +136,19 @@ namespace topsis3
         private void button9_Click(object sender, EventArgs e)
         {
             progressBar1.Visible = true;
-            if (a > 50)
+            if (box_width > 50)
             {
-                a = a - 1;
+                box_width = box_width - 1;
                 for (int i = 9; i <= y + 8; i++)
                 {
                     TextBox val1 = this.Controls.Find("tbv" + i, true).FirstOrDefault() as TextBox;
                     TextBox val2 = this.Controls.Find("tbsatr" + i, true).FirstOrDefault() as TextBox;
-                    Size size = new System.Drawing.Size(a, 20);
+                    Size size = new System.Drawing.Size(box_width, 20);
                     val2.Size = size;
                     val1.Size = size;
                     for (int ii = 9; ii <= x + 8; ii++)
                     {
-                        this.Controls.Find("tb" + ii + i, true).FirstOrDefault().Size = new System.Drawing.Size(a, 20);
+                        this.Controls.Find("tb" + ii + i, true).FirstOrDefault().Size = new System.Drawing.Size(box_width, 20);
                     }
 
                     progressBar1.Value = ((i - 8) * 100) / (y + 8);
@@ -160,12 +160,12 @@ namespace topsis3
                     {
                         TextBox valhar1 = this.Controls.Find("tbnnn" + i, true).FirstOrDefault() as TextBox;
                         TextBox valhar2 = this.Controls.Find("tbnr" + i, true).FirstOrDefault() as TextBox;
-                        Size size = new System.Drawing.Size(a, 20);
+                        Size size = new System.Drawing.Size(box_width, 20);
                         valhar2.Size = size;
                         valhar1.Size = size;
                     }
 
-                    this.Controls.Find("tbsoton" + i, true).FirstOrDefault().Size = new System.Drawing.Size(a, 20);
+                    this.Controls.Find("tbsoton" + i, true).FirstOrDefault().Size = new System.Drawing.Size(box_width, 20);
                     progressBar1.Value = ((i - 8) * 100) / (x + 8);
                 }
             }
@@ -191,7 +191,7 @@ namespace topsis3
             {
                 TextBox tb_name = new TextBox();
                 var val1 = this.Controls.Find("tbsoton" + (i - 1), true).FirstOrDefault() as TextBox;
-                tb_name.Size = new Size(a, 20);
+                tb_name.Size = new Size(box_width, 20);
                 tb_name.Location = new Point(val1.Location.X, val1.Location.Y + 25);
                 tb_name.BackColor = Color.Aqua;
                 tb_name.Name = "tbsoton" + i;
@@ -211,7 +211,7 @@ namespace topsis3
             {
                 TextBox tb_name = new TextBox();
                 var val2 = this.Controls.Find("tbsatr" + (i - 1), true).FirstOrDefault() as TextBox;
-                tb_name.Size = new Size(a, 20);
+                tb_name.Size = new Size(box_width, 20);
                 tb_name.Location = new Point(val2.Location.X + 80, val2.Location.Y);
                 tb_name.BackColor = Color.Aqua;
                 tb_name.Name = "tbsatr" + i;
@@ -227,7 +227,7 @@ namespace topsis3
             {
                 TextBox tb_name = new TextBox();
                 var val3 = this.Controls.Find("tbv" + (i - 1), true).FirstOrDefault() as TextBox;
-                tb_name.Size = new Size(a, 20);
+                tb_name.Size = new Size(box_width, 20);
                 tb_name.Location = new Point(val3.Location.X + 80, val3.Location.Y);
                 tb_name.BackColor = Color.Azure;
                 tb_name.RightToLeft = RightToLeft.No;
@@ -272,7 +272,7 @@ namespace topsis3
                     // Cell names join the option index and criterion index with no separator, as
                     // "tb" + option + criterion; lookups elsewhere build the name the same way.
                     var val5 = this.Controls.Find("tb" + ii + (i - 1), true).FirstOrDefault() as TextBox;
-                    t.Size = new Size(a, 20);
+                    t.Size = new Size(box_width, 20);
                     t.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, FontStyle.Regular, GraphicsUnit.Point, (0));
                     t.Location = new Point(val5.Location.X + 80, val5.Location.Y);
                     t.Name = "tb" + ii + i;

@@ -19,7 +19,7 @@ namespace topsis3
         public int y;
         public int x;
         private bool run_tester;
-        public int a = 74;
+        public int box_width = 74;
         private double[] scores = new double[10000];
         private double[] decision = new double[672500];
         private double[] grades = new double[10000];
@@ -175,7 +175,7 @@ namespace topsis3
                 // with Controls.Find, so these must be added first and their names must not
                 // change.
                 TextBox optionName = new TextBox();
-                optionName.Size = new Size(this.a, 20);
+                optionName.Size = new Size(this.box_width, 20);
                 optionName.Location = new Point(5, 125);
                 optionName.BackColor = System.Drawing.Color.Aqua;
                 // Alternative-name header cell at the top of the first column, level with the
@@ -185,7 +185,7 @@ namespace topsis3
                 optionName.Text = "گزینه" + "1";
                 this.panel1.Controls.Add(optionName);
                 TextBox criterionName = new TextBox();
-                criterionName.Size = new Size(this.a, 20);
+                criterionName.Size = new Size(this.box_width, 20);
                 criterionName.Location = new Point(85, 100);
                 criterionName.BackColor = System.Drawing.Color.Aqua;
                 // Criterion-name header cell at x 85, above the first value column.
@@ -194,7 +194,7 @@ namespace topsis3
                 criterionName.Text = "معیار" + "1";
                 this.panel1.Controls.Add(criterionName);
                 TextBox weight = new TextBox();
-                weight.Size = new Size(this.a, 20);
+                weight.Size = new Size(this.box_width, 20);
                 // Weight cell for the first criterion.
                 weight.Location = new Point(85, 7);
                 weight.BackColor = System.Drawing.Color.Azure;
@@ -214,7 +214,7 @@ namespace topsis3
                 direction.KeyDown += new KeyEventHandler(this.xKeyEvent);
                 this.panel1.Controls.Add(direction);
                 TextBox firstCell = new TextBox();
-                firstCell.Size = new Size(this.a, 20);
+                firstCell.Size = new Size(this.box_width, 20);
                 firstCell.Font = new Font("Microsoft Sans Serif", 8f, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, 0);
                 firstCell.Location = new Point(85, 125);
                 // Value cells are named "tb" + row + column, with rows 9 to x+8 and columns 9 to
@@ -229,7 +229,7 @@ namespace topsis3
                 {
                     TextBox cell = new TextBox();
                     TextBox above = this.Controls.Find("tb" + (i - 1) + 9, true).FirstOrDefault<Control>() as TextBox;
-                    cell.Size = new Size(this.a, 20);
+                    cell.Size = new Size(this.box_width, 20);
                     cell.Font = new Font("Microsoft Sans Serif", 8f, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, 0);
                     cell.Location = new Point(above.Location.X, above.Location.Y + 25);
                     cell.Name = "tb" + i + 9;
@@ -253,7 +253,7 @@ namespace topsis3
                     {
                         TextBox control = new TextBox();
                         TextBox above = this.Controls.Find("tbsoton" + (j - 1), true).FirstOrDefault<Control>() as TextBox;
-                        control.Size = new Size(this.a, 20);
+                        control.Size = new Size(this.box_width, 20);
                         control.Location = new Point(above.Location.X, above.Location.Y + 25);
                         control.BackColor = System.Drawing.Color.Aqua;
                         control.Name = "tbsoton" + j;
@@ -269,7 +269,7 @@ namespace topsis3
                     {
                         TextBox control = new TextBox();
                         TextBox before = this.Controls.Find("tbsatr" + (k - 1), true).FirstOrDefault<Control>() as TextBox;
-                        control.Size = new Size(this.a, 20);
+                        control.Size = new Size(this.box_width, 20);
                         control.Location = new Point(before.Location.X + 80, before.Location.Y);
                         control.BackColor = System.Drawing.Color.Aqua;
                         control.Name = "tbsatr" + k;
@@ -280,7 +280,7 @@ namespace topsis3
                     {
                         TextBox control = new TextBox();
                         TextBox before = this.Controls.Find("tbv" + (m - 1), true).FirstOrDefault<Control>() as TextBox;
-                        control.Size = new Size(this.a, 20);
+                        control.Size = new Size(this.box_width, 20);
                         control.Location = new Point(before.Location.X + 80, before.Location.Y);
                         control.BackColor = System.Drawing.Color.Azure;
                         control.RightToLeft = RightToLeft.No;
@@ -309,7 +309,7 @@ namespace topsis3
                         {
                             TextBox control = new TextBox();
                             TextBox before = this.Controls.Find("tb" + row + (column - 1), true).FirstOrDefault<Control>() as TextBox;
-                            control.Size = new Size(this.a, 20);
+                            control.Size = new Size(this.box_width, 20);
                             control.Font = new Font("Microsoft Sans Serif", 8f, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, 0);
                             control.Location = new Point(before.Location.X + 80, before.Location.Y);
                             control.Name = "tb" + row + column;

@@ -179,14 +179,14 @@ namespace topsis3.Tests
                 {
                     app.Get<Button>("button12").PerformClick();
                 }
-                Assert.Equal(80, app.Form.a);
+                Assert.Equal(80, app.Form.box_width);
                 Assert.Equal(80, app.Find("tb1010").Width);
                 Assert.Equal(80, app.Find("tbsoton10").Width);
                 for (int i = 0; i < 40; i++)
                 {
                     app.Get<Button>("button9").PerformClick();
                 }
-                Assert.Equal(50, app.Form.a);
+                Assert.Equal(50, app.Form.box_width);
                 Assert.Equal(50, app.Find("tbv10").Width);
                 Assert.Equal(50, app.Find("tb910").Width);
             });
