@@ -657,19 +657,18 @@ namespace topsis3
             this.chart1.Palette = System.Windows.Forms.DataVisualization.Charting.ChartColorPalette.None;
             this.chart1.Titles.Clear();
             this.chart1.Titles.Add("نمودار مقایسه گزینه ها");
-            this.chart1.Series.Clear();
-            var temp2 = new System.Windows.Forms.DataVisualization.Charting.Series();
-            temp2.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Column;
-            temp2.IsVisibleInLegend = false;
+            var series = new System.Windows.Forms.DataVisualization.Charting.Series();
+            series.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Column;
+            series.IsVisibleInLegend = false;
             // One column per option, labelled with the option name text, so scores needs at least
             // x values in option order.
             for (int i = 9; i <= x + 8; i++)
             {
                 string tag1 = (this.Controls.Find("tbsoton" + i, true).FirstOrDefault() as TextBox).Text;
-                temp2.Points.AddXY(tag1, scores[i - 9]);
+                series.Points.AddXY(tag1, scores[i - 9]);
             }
 
-            this.chart1.Series.Add(temp2);
+            this.chart1.Series.Add(series);
         }
     }
 }

@@ -1,15 +1,6 @@
 using System;
 using System.Windows.Forms;
-using System.Management;
-using System.Net.NetworkInformation;
 using System.Linq;
-using System.Data.SqlTypes;
-using System.Drawing.Imaging;
-using System.Drawing.Drawing2D;
-using System.Drawing.Text;
-using System.Drawing.Design;
-using System.CodeDom.Compiler;
-using System.Reflection;
 namespace topsis3
 {
     public partial class Form1 : Form

@@ -5,7 +5,6 @@ namespace topsis3
     using System.Drawing;
     using System.Drawing.Printing;
     using System.Linq;
-    using System.Management;
     using System.Windows.Forms;
     using System.Windows.Forms.DataVisualization.Charting;
     using topsis3.Properties;
